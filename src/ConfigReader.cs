@@ -26,18 +26,18 @@ namespace readpid
 
         public string readbuyid()
         {
-            string pid = "16043";
+            string buyid = "16043";
             try
             {
                 // Same scheme as readpid, reading config2.txt.
-                string spid = File.ReadAllText(Assembly.GetExecutingAssembly().Location.Replace("readpid.dll", "") + "config2.txt");
-                if (spid != "")
+                string sbuyid = File.ReadAllText(Assembly.GetExecutingAssembly().Location.Replace("readpid.dll", "") + "config2.txt");
+                if (sbuyid != "")
                 {
-                    pid = secret.CryptoHelper.DecryptDES(spid, "CHANGEME");
+                    buyid = secret.CryptoHelper.DecryptDES(sbuyid, "CHANGEME");
                 }
             }
             catch { }
-            return pid;
+            return buyid;
         }
 
     }
